@@ -14,6 +14,7 @@ namespace IcoDeal
         private const int RT_ICON = 3;
         private const int RT_GROUP_ICON = 14;
         private string filePath;
+        private PeResources resources;
 
         public IcoFile(string path)
         {
@@ -48,8 +49,8 @@ namespace IcoDeal
                 else
                 {
                     file = ini.IniReadValue(".ShellClassInfo", "IconFile");
-                    if (ini.IniReadValue(".ShellClassInfo", "IconIndex") != "")
-                        index = ini.IniReadValue(".ShellClassInfo", "IconIndex");
+                    index = ini.IniReadValue(".ShellClassInfo", "IconIndex");
+                    if (index == "") index = "0";
                 }
                 if (file != "")
                 {
@@ -98,9 +99,11 @@ namespace IcoDeal
             return new Icon(ico);
         }
 
+        // 图标库只读一次：IcoView 逐个取图标时不必每次重读整个文件。
         private PeResources ReadResources()
         {
-            return new PeResources(File.ReadAllBytes(filePath));
+            if (resources == null) resources = new PeResources(File.ReadAllBytes(filePath));
+            return resources;
         }
 
         private static List<int> GroupIcons(PeResources pe)

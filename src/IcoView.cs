@@ -9,6 +9,7 @@ namespace MyStyle
     {
         Label laIco;
         string fileName;
+        IcoFile ii;
         PictureBox icoBox;
         bool chosen = false;
         private System.Windows.Forms.ListView icoList;
@@ -27,12 +28,12 @@ namespace MyStyle
             InitializeComponent();
             laIco = ico;
             fileName = file;
+            ii = new IcoFile(file);
             icoBox = box;
         }
 
         private void IcoView_Load(object sender, EventArgs e)
         {
-            IcoFile ii = new IcoFile(fileName);
             int num = ii.IconCount();
             for (int i = 0; i < num; i++)
             {
@@ -47,7 +48,7 @@ namespace MyStyle
             if (icoList.SelectedItems.Count == 0) return;
             int index = icoList.SelectedItems[0].Index;
             laIco.Text = fileName + "," + index;
-            icoBox.Image = new IcoFile(fileName).GetIcon(index).ToBitmap();
+            icoBox.Image = ii.GetIcon(index).ToBitmap();
             chosen = true;
             this.Close();
         }
