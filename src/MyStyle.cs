@@ -257,6 +257,7 @@ namespace MyStyle
 
         private void dirPic_MouseLeave(object sender, EventArgs e)
         {
+            if (dirPic.ClientRectangle.Contains(dirPic.PointToClient(Control.MousePosition))) return;
             dirPic.BorderStyle = BorderStyle.None;
             picRefer();
         }
@@ -270,6 +271,7 @@ namespace MyStyle
 
         private void icoxPic_MouseLeave(object sender, EventArgs e)
         {
+            if (icoxPic.ClientRectangle.Contains(icoxPic.PointToClient(Control.MousePosition))) return;
             icoxPic.BorderStyle = BorderStyle.None;
             picRefer();
         }
@@ -576,7 +578,7 @@ namespace MyStyle
                         // and temp3[0] is the source "C:\\icons\\a.dll". laIco then becomes
                         // "s_s_q\\a.dll,3", so desktop.ini names the copy inside the folder rather
                         // than the original.
-                        string[] temp = laIco.Text.Split('\\');
+                        string[] temp = laIco.Text.Split('\\', '/');
                         int needlen = temp.Length - 1;
                         string[] temp2 = temp[needlen].Split(',');//判断是路径还是ICO文件 此处不加路径
                         string[] temp3 = laIco.Text.Split(',');
@@ -588,7 +590,7 @@ namespace MyStyle
                         // For "D:\\pics\\b.jpg" the file is copied to s_s_q\\b.jpg and laBack
                         // becomes "\\s_s_q\\b.jpg". The copy overwrites any file of that name
                         // already there.
-                        string[] temp = laBack.Text.Split('\\');
+                        string[] temp = laBack.Text.Split('\\', '/');
                         int needlen = temp.Length - 1;
                         File.Copy(laBack.Text, laPath.Text + "\\s_s_q\\" + temp[needlen], true);
                         laBack.Text = "\\s_s_q\\" + temp[needlen];

@@ -69,9 +69,8 @@ namespace MyStyle.Tests
                 MyStyle form = Ui.Main();
                 Ui.Get<Label>(form, "laPath").Text = dir;
                 Ui.Get<RadioButton>(form, "radU").Checked = true;
-                // Windows gives backslash paths; MONO_IOMAP makes them work here.
-                Ui.Get<Label>(form, "laIco").Text = ico.Replace('/', '\\') + ",0";
-                Ui.Get<Label>(form, "laBack").Text = pic.Replace('/', '\\');
+                Ui.Get<Label>(form, "laIco").Text = ico + ",0";
+                Ui.Get<Label>(form, "laBack").Text = pic;
                 Apply(ui, form);
                 Assert.Equal(new[] {
                     "[ExtShellFolderViews]", "[" + Guid + "]无奈=\\s_s_q\\b.png",
