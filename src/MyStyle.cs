@@ -299,8 +299,11 @@ namespace MyStyle
             if (fileDialog.ShowDialog() == DialogResult.OK)
             {
                 laBack.Text = fileDialog.FileName;
-                // Image.FromFile keeps the file open for as long as the image lives.
+                // Image.FromFile keeps the file open for as long as the image lives, so the
+                // picture it replaces is disposed.
+                Image old = picBox.Image;
                 picBox.Image = Image.FromFile(laBack.Text);
+                old.Dispose();
             }
             else
             {
@@ -602,9 +605,9 @@ namespace MyStyle
                     laStep.Refresh();
                     if (radioBlack.Checked == false || laBack.Text != "未选择")
                     {
-                        ini.IniWriteValue("ExtShellFolderViews", @"[{BE098140-A513-11D0-A3A4-00C04FD706EC}]无奈", laBack.Text);
+                        ini.IniWriteValue("ExtShellFolderViews", @"[{BE098140-A513-11D0-A3A4-00C04FD706EC}]无奈", laBack.Text != "未选择" ? laBack.Text : "");
                         ini.ClearSection("{BE098140-A513-11D0-A3A4-00C04FD706EC}");
-                        ini.IniWriteValue("{BE098140-A513-11D0-A3A4-00C04FD706EC}", "IconArea_Image", laBack.Text); 
+                        if (laBack.Text != "未选择") { ini.IniWriteValue("{BE098140-A513-11D0-A3A4-00C04FD706EC}", "IconArea_Image", laBack.Text); }
                         if (radioBlack.Checked == false)
                         {
                             // These are COLORREF values laid out as 0x00BBGGRR. Red 0x000000FF
@@ -678,6 +681,7 @@ namespace MyStyle
                     txtTip.Text = "";
                     txtName.Text = "";
                     icoBox.Image = Properties.Resources.@file;
+                    picBox.Image.Dispose();
                     picBox.Image = Properties.Resources.无标题1;
                     break;
 
