@@ -35,7 +35,7 @@ namespace MyStyle
             this.picPanel = new CCWin.SkinControl.SkinPanel();
             this.picBox = new System.Windows.Forms.PictureBox();
             this.logoPanel = new CCWin.SkinControl.SkinPanel();
-            this.grtBox = new System.Windows.Forms.PictureBox();
+            this.getBox = new System.Windows.Forms.PictureBox();
             this.skinLabel1 = new CCWin.SkinControl.SkinLabel();
             this.LabSystem = new CCWin.SkinControl.SkinLabel();
             this.laPath = new CCWin.SkinControl.SkinLabel();
@@ -85,7 +85,7 @@ namespace MyStyle
             this.picPanel.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.picBox)).BeginInit();
             this.logoPanel.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.grtBox)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.getBox)).BeginInit();
             this.skinPanel1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.sysPic)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pathPic)).BeginInit();
@@ -167,7 +167,7 @@ namespace MyStyle
             this.logoPanel.BackColor = System.Drawing.Color.Transparent;
             this.logoPanel.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("logoPanel.BackgroundImage")));
             this.logoPanel.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.logoPanel.Controls.Add(this.grtBox);
+            this.logoPanel.Controls.Add(this.getBox);
             this.logoPanel.ControlState = CCWin.SkinClass.ControlState.Normal;
             this.logoPanel.DownBack = null;
             this.logoPanel.Location = new System.Drawing.Point(326, 42);
@@ -177,20 +177,20 @@ namespace MyStyle
             this.logoPanel.Size = new System.Drawing.Size(135, 92);
             this.logoPanel.TabIndex = 6;
             // 
-            // grtBox
+            // getBox
             // 
-            this.grtBox.BackColor = System.Drawing.Color.Transparent;
-            this.grtBox.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.grtBox.Image = ((System.Drawing.Image)(resources.GetObject("grtBox.Image")));
-            this.grtBox.Location = new System.Drawing.Point(2, 3);
-            this.grtBox.Name = "grtBox";
-            this.grtBox.Size = new System.Drawing.Size(129, 86);
-            this.grtBox.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
-            this.grtBox.TabIndex = 3;
-            this.grtBox.TabStop = false;
-            this.grtBox.Click += new System.EventHandler(this.grtBox_Click);
-            this.grtBox.MouseEnter += new System.EventHandler(this.getBox_MouseEnter);
-            this.grtBox.MouseLeave += new System.EventHandler(this.getBox_MouseLeave);
+            this.getBox.BackColor = System.Drawing.Color.Transparent;
+            this.getBox.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.getBox.Image = ((System.Drawing.Image)(resources.GetObject("getBox.Image")));
+            this.getBox.Location = new System.Drawing.Point(2, 3);
+            this.getBox.Name = "getBox";
+            this.getBox.Size = new System.Drawing.Size(129, 86);
+            this.getBox.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+            this.getBox.TabIndex = 3;
+            this.getBox.TabStop = false;
+            this.getBox.Click += new System.EventHandler(this.getBox_Click);
+            this.getBox.MouseEnter += new System.EventHandler(this.getBox_MouseEnter);
+            this.getBox.MouseLeave += new System.EventHandler(this.getBox_MouseLeave);
             // 
             // skinLabel1
             // 
@@ -874,7 +874,7 @@ namespace MyStyle
             this.picPanel.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.picBox)).EndInit();
             this.logoPanel.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.grtBox)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.getBox)).EndInit();
             this.skinPanel1.ResumeLayout(false);
             this.skinPanel1.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.sysPic)).EndInit();
@@ -902,7 +902,7 @@ namespace MyStyle
         private CCWin.SkinControl.SkinPanel picPanel;
         private System.Windows.Forms.PictureBox picBox;
         private CCWin.SkinControl.SkinPanel logoPanel;
-        private System.Windows.Forms.PictureBox grtBox;
+        private System.Windows.Forms.PictureBox getBox;
         private CCWin.SkinControl.SkinLabel skinLabel1;
         private CCWin.SkinControl.SkinLabel LabSystem;
         private CCWin.SkinControl.SkinLabel laPath;

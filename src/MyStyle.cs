@@ -51,7 +51,7 @@ namespace MyStyle
             toolTip.SetToolTip(dirPic, "选择要设置的目录");
             toolTip.SetToolTip(icoxPic, "选择一个图标文件");
             toolTip.SetToolTip(picBox, "选择文件夹背景图片");
-            toolTip.SetToolTip(grtBox, "获取在线资源");
+            toolTip.SetToolTip(getBox, "获取在线资源");
             toolTip.SetToolTip(btnMore, "文件名显示设置");
             toolTip.SetToolTip(btnZhu, "注册或捐助作者");
             toolTip.SetToolTip(btnHelp, "帮助");
@@ -459,7 +459,7 @@ namespace MyStyle
             
         }
 
-        private void grtBox_Click(object sender, EventArgs e)
+        private void getBox_Click(object sender, EventArgs e)
         {
             Netget fm = new Netget();
             fm.Show();

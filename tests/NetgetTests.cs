@@ -26,7 +26,7 @@ namespace MyStyle.Tests
 
         static Form Open(MyStyle form)
         {
-            Ui.Click(Ui.Get<Control>(form, "grtBox"));
+            Ui.Click(Ui.Get<Control>(form, "getBox"));
             return Application.OpenForms.Cast<Form>().Last(f => f is Netget);
         }
 
