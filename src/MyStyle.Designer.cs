@@ -46,7 +46,7 @@ namespace MyStyle
             this.radioRed = new CCWin.SkinControl.SkinRadioButton();
             this.radioBlue = new CCWin.SkinControl.SkinRadioButton();
             this.radioGreen = new CCWin.SkinControl.SkinRadioButton();
-            this.radioWrite = new CCWin.SkinControl.SkinRadioButton();
+            this.radioWhite = new CCWin.SkinControl.SkinRadioButton();
             this.txtTip = new CCWin.SkinControl.WaterTextBox();
             this.skinLabel10 = new CCWin.SkinControl.SkinLabel();
             this.txtName = new CCWin.SkinControl.WaterTextBox();
@@ -349,26 +349,26 @@ namespace MyStyle
             this.radioGreen.Text = "绿色 ";
             this.radioGreen.UseVisualStyleBackColor = false;
             // 
-            // radioWrite
+            // radioWhite
             // 
-            this.radioWrite.AutoSize = true;
-            this.radioWrite.BackColor = System.Drawing.Color.Transparent;
-            this.radioWrite.ControlState = CCWin.SkinClass.ControlState.Normal;
-            this.radioWrite.DownBack = null;
-            this.radioWrite.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.radioWrite.ForeColor = System.Drawing.Color.White;
-            this.radioWrite.LightEffectBack = System.Drawing.Color.Black;
-            this.radioWrite.Location = new System.Drawing.Point(407, 270);
-            this.radioWrite.MouseBack = null;
-            this.radioWrite.Name = "radioWrite";
-            this.radioWrite.NormlBack = null;
-            this.radioWrite.SelectedDownBack = null;
-            this.radioWrite.SelectedMouseBack = null;
-            this.radioWrite.SelectedNormlBack = null;
-            this.radioWrite.Size = new System.Drawing.Size(54, 21);
-            this.radioWrite.TabIndex = 8;
-            this.radioWrite.Text = "白色 ";
-            this.radioWrite.UseVisualStyleBackColor = false;
+            this.radioWhite.AutoSize = true;
+            this.radioWhite.BackColor = System.Drawing.Color.Transparent;
+            this.radioWhite.ControlState = CCWin.SkinClass.ControlState.Normal;
+            this.radioWhite.DownBack = null;
+            this.radioWhite.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.radioWhite.ForeColor = System.Drawing.Color.White;
+            this.radioWhite.LightEffectBack = System.Drawing.Color.Black;
+            this.radioWhite.Location = new System.Drawing.Point(407, 270);
+            this.radioWhite.MouseBack = null;
+            this.radioWhite.Name = "radioWhite";
+            this.radioWhite.NormlBack = null;
+            this.radioWhite.SelectedDownBack = null;
+            this.radioWhite.SelectedMouseBack = null;
+            this.radioWhite.SelectedNormlBack = null;
+            this.radioWhite.Size = new System.Drawing.Size(54, 21);
+            this.radioWhite.TabIndex = 8;
+            this.radioWhite.Text = "白色 ";
+            this.radioWhite.UseVisualStyleBackColor = false;
             // 
             // txtTip
             // 
@@ -841,7 +841,7 @@ namespace MyStyle
             this.Controls.Add(this.skinPanel1);
             this.Controls.Add(this.txtName);
             this.Controls.Add(this.txtTip);
-            this.Controls.Add(this.radioWrite);
+            this.Controls.Add(this.radioWhite);
             this.Controls.Add(this.radioGreen);
             this.Controls.Add(this.radioBlue);
             this.Controls.Add(this.radioBlack);
@@ -913,7 +913,7 @@ namespace MyStyle
         private CCWin.SkinControl.SkinRadioButton radioRed;
         private CCWin.SkinControl.SkinRadioButton radioBlue;
         private CCWin.SkinControl.SkinRadioButton radioGreen;
-        private CCWin.SkinControl.SkinRadioButton radioWrite;
+        private CCWin.SkinControl.SkinRadioButton radioWhite;
         private CCWin.SkinControl.WaterTextBox txtTip;
         private CCWin.SkinControl.SkinLabel skinLabel10;
         private CCWin.SkinControl.WaterTextBox txtName;

@@ -615,7 +615,7 @@ namespace MyStyle
                             if (radioRed.Checked == true) { ini.IniWriteValue(@"{BE098140-A513-11D0-A3A4-00C04FD706EC}", @"IconArea_Text", @"0x000000FF"); }
                             if (radioBlue.Checked == true) { ini.IniWriteValue(@"{BE098140-A513-11D0-A3A4-00C04FD706EC}", @"IconArea_Text", @"0x00FF0000"); }
                             if (radioGreen.Checked == true) { ini.IniWriteValue(@"{BE098140-A513-11D0-A3A4-00C04FD706EC}", @"IconArea_Text", @"0x00008000"); }
-                            if (radioWrite.Checked == true) { ini.IniWriteValue(@"{BE098140-A513-11D0-A3A4-00C04FD706EC}", @"IconArea_Text", @"0x00FFFFFF"); }
+                            if (radioWhite.Checked == true) { ini.IniWriteValue(@"{BE098140-A513-11D0-A3A4-00C04FD706EC}", @"IconArea_Text", @"0x00FFFFFF"); }
                         }
                     }
                     // ConfirmFileOp 0 stops Explorer warning that a system folder is being moved
